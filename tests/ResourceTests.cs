@@ -1,0 +1,59 @@
+using System.Globalization;
+using System.Reflection;
+using Languages;
+using Xunit;
+
+namespace Languages.Tests;
+
+public class ResourceTests
+{
+    public static TheoryData<Type> ResourceClasses => new()
+    {
+        typeof(myResources),
+    };
+
+    [Fact]
+    public void EnglishTextsComeThroughTypedProperties()
+    {
+        Assert.Equal("Abdominal echo", myResources.abdominalEcho);
+        Assert.Equal("Glucose", myResources.glucose);
+        Assert.Equal("Zoom in", myResources.zoomIn);
+        Assert.Equal("Continue", myResources._continue);
+    }
+
+    [Theory]
+    [MemberData(nameof(ResourceClasses))]
+    public void EveryStringPropertyReturnsText(Type resourceClass)
+    {
+        var properties = resourceClass.GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+            .Where(property => property.PropertyType == typeof(string))
+            .ToList();
+
+        Assert.NotEmpty(properties);
+        var empty = properties.Where(property => string.IsNullOrEmpty((string?)property.GetValue(null)))
+            .Select(property => property.Name);
+        Assert.Empty(empty);
+    }
+
+    [Fact]
+    public void LookupByNameGivesTheTextOrNull()
+    {
+        Assert.Equal("Glucose", myResources.ResourceManager.GetString("glucose", myResources.Culture));
+        Assert.Null(myResources.ResourceManager.GetString("noSuchName", myResources.Culture));
+    }
+
+    [Fact]
+    public void CultureWithoutResourcesFallsBackToNeutralTexts()
+    {
+        var before = myResources.Culture;
+        try
+        {
+            myResources.Culture = new CultureInfo("fr-FR");
+            Assert.Equal("Glucose", myResources.glucose);
+        }
+        finally
+        {
+            myResources.Culture = before;
+        }
+    }
+}
