@@ -10,6 +10,7 @@ public class ResourceTests
     public static TheoryData<Type> ResourceClasses => new()
     {
         typeof(myResources),
+        typeof(myResources_vi_VN),
     };
 
     [Fact]
@@ -19,6 +20,16 @@ public class ResourceTests
         Assert.Equal("Glucose", myResources.glucose);
         Assert.Equal("Zoom in", myResources.zoomIn);
         Assert.Equal("Continue", myResources._continue);
+    }
+
+    [Fact]
+    public void VietnameseTextsComeThroughTypedProperties()
+    {
+        Assert.Equal("Tài khoản", myResources_vi_VN.account);
+        Assert.Equal("Hủy", myResources_vi_VN.cancel);
+        Assert.Equal("Tệp", myResources_vi_VN.file);
+        Assert.Equal("Tiền tiểu đường", myResources_vi_VN.bloodGlucose_preDiabetic);
+        Assert.Equal("Mới", myResources_vi_VN._new);
     }
 
     [Theory]
