@@ -11,6 +11,7 @@ public class ResourceTests
     {
         typeof(myResources),
         typeof(myResources_vi_VN),
+        typeof(myResources_zh_Hans),
     };
 
     [Fact]
@@ -30,6 +31,15 @@ public class ResourceTests
         Assert.Equal("Tệp", myResources_vi_VN.file);
         Assert.Equal("Tiền tiểu đường", myResources_vi_VN.bloodGlucose_preDiabetic);
         Assert.Equal("Mới", myResources_vi_VN._new);
+    }
+
+    [Fact]
+    public void SimplifiedChineseTextsComeThroughTypedProperties()
+    {
+        Assert.Equal("账户", myResources_zh_Hans.account);
+        Assert.Equal("文件", myResources_zh_Hans.file);
+        Assert.Equal("糖尿病前期", myResources_zh_Hans.bloodGlucose_preDiabetic);
+        Assert.Equal("小数", myResources_zh_Hans._decimal);
     }
 
     [Theory]
