@@ -12,6 +12,7 @@ public class ResourceTests
         typeof(myResources),
         typeof(myResources_vi_VN),
         typeof(myResources_zh_Hans),
+        typeof(myResources_zh_TW),
     };
 
     [Fact]
@@ -40,6 +41,15 @@ public class ResourceTests
         Assert.Equal("文件", myResources_zh_Hans.file);
         Assert.Equal("糖尿病前期", myResources_zh_Hans.bloodGlucose_preDiabetic);
         Assert.Equal("小数", myResources_zh_Hans._decimal);
+    }
+
+    [Fact]
+    public void TraditionalChineseTextsComeThroughTypedProperties()
+    {
+        Assert.Equal("帳戶", myResources_zh_TW.account);
+        Assert.Equal("檔案", myResources_zh_TW.file);
+        Assert.Equal("糖尿病前期", myResources_zh_TW.bloodGlucose_preDiabetic);
+        Assert.Equal("小數", myResources_zh_TW._decimal);
     }
 
     [Theory]
