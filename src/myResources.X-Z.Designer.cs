@@ -1,6 +1,5 @@
 namespace Languages {
     internal partial class myResources {
-#pragma warning restore 1591
 
         internal static string xrayAndUltrasound {
             get {
